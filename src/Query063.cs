@@ -1,0 +1,17 @@
+using VallaLio.Seed.Domains.Query;
+using VallaLio.Seed.NLayer.Shared.Attributes;
+using VallaLio.Solution.SmartLoyalty.Core.Domain.Query.Handler;
+
+namespace VallaLio.Solution.SmartLoyalty.Domain.Query
+{
+    //Status 76 Get gift made for customer campaign
+    internal class Query063 : SqlQueryContentFile
+    {
+        /// <summary>
+        /// The SQL comes from the content file, so this class only names the query.
+        /// </summary>
+        public Query063() : base()
+        {
+        }
+    }
+}
