@@ -1,0 +1,3 @@
+SELECT COUNT(*) AS SalesQuantity
+FROM Sale
+WHERE BranchOfficeId = @BranchOfficeId

@@ -1,0 +1,3 @@
+SELECT COUNT(*) AS CardsQuantity
+FROM Card
+WHERE BranchOfficeId = @BranchOfficeId
