@@ -5,14 +5,14 @@ using VallaLio.Solution.SmartLoyalty.Infrastructure;
 namespace VallaLio.Solution.SmartLoyalty.Example
 {
     /// <summary>
-    /// Sets the query repository folder from the first argument, then prints the SQL of each
-    /// query class named by the others.
+    /// Sets the query repository folder from the first argument, if any, then prints the SQL of
+    /// each query class named by the others.
     /// </summary>
     public static class Program
     {
         public static void Main(string[] args)
         {
-            SharedSettings.SqlQueryRepositoryPath = args[0];
+            SharedSettings.SqlQueryRepositoryPath = args.Length > 0 ? args[0] : null;
             for (var i = 1; i < args.Length; i++)
             {
                 var type = typeof(SqlQueryContentFile).Assembly.GetType(
