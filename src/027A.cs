@@ -16,15 +16,15 @@ namespace VallaLio.Solution.SmartLoyalty.Domain.Query
         public long SaleNoPromoIceCreamGrams { get; set; }
         public long SaleNoPromoFrozenGrams { get; set; }
         public long SalePromoIceCreamGrams { get; set; }
-        /// <summary>
-        /// Promotion-estimated points are kept apart from sale points, so a total that adds both
-        /// counts a promoted sale twice.
-        /// </summary>
         public long SalePromoFrozenGrams { get; set; }
         public long GiftProductIceCreamGrams { get; set; }
         public long GiftProductFrozenGrams { get; set; }
         public long SaleCustomerPoints { get; set; }
         public long SalePendingPoints { get; set; }
+        /// <summary>
+        /// Promotion-estimated points are kept apart from sale points, so a total that adds both
+        /// counts a promoted sale twice.
+        /// </summary>
         public long PromoEstimatedCustomerPoints { get; set; }
         public long PromoEstimatedPendingPoints { get; set; }
         public long RecoveredPoints { get; set; }

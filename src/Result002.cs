@@ -15,14 +15,14 @@ namespace VallaLio.Solution.SmartLoyalty.Domain.Query
         public String FranchiseGroupCode { get; set; }
         public String FranchiseGroupName { get; set; }
 
-        /// <summary>
-        /// Location ids here are non-nullable, unlike Result004.
-        /// </summary>
         public Guid BranchOfficeId { get; set; }
         public String BranchOfficeCode { get; set; }
         public String BranchOfficeName { get; set; }
 
         // Informacion Adicional de Ubicacion
+        /// <summary>
+        /// Location ids here are non-nullable, unlike Result004.
+        /// </summary>
         public Int32 RegionId { get; set; }
         public String RegionName { get; set; }
         public Int32 StateBranchOfficeId { get; set; }
